@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Home_Contact), @"mvc.1.0.view", @"/Views/Home/Contact.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using System.Text.Encodings.Web;
